@@ -12,7 +12,7 @@ public sealed partial class PrintSetupForm : System.Windows.Forms.Form
 
 	private System.ComponentModel.IContainer components;
 	private System.Windows.Forms.Label lblPrinter;
-	private System.Windows.Forms.Label LBLPaperSize;
+	private System.Windows.Forms.Label lblPaperSize;
 	private System.Windows.Forms.TextBox txtPageWidth;
 	private System.Windows.Forms.Label lblWidthMsg;
 	private System.Windows.Forms.TextBox txtPrinter;
@@ -22,7 +22,7 @@ public sealed partial class PrintSetupForm : System.Windows.Forms.Form
 	private System.Windows.Forms.Label lblWidthUnit;
 	private System.Windows.Forms.CheckBox chkColor;
 	private System.Windows.Forms.GroupBox grpPort;
-	private System.Windows.Forms.RadioButton rdo_comPort;
+	private System.Windows.Forms.RadioButton rdoComPort;
 	private System.Windows.Forms.PictureBox picSize;
 	private System.Windows.Forms.GroupBox grpCopies;
 	private System.Windows.Forms.NumericUpDown nudCopies;
@@ -30,7 +30,7 @@ public sealed partial class PrintSetupForm : System.Windows.Forms.Form
 	private System.Windows.Forms.ComboBox cmbPCL5;
 	private System.Windows.Forms.Label lblCommand;
 	private System.Windows.Forms.Label lblDesParam;
-	private System.Windows.Forms.GroupBox grdCommand;
+	private System.Windows.Forms.GroupBox grpCommand;
 	private System.Windows.Forms.CheckBox chkPCL5;
 	private System.Windows.Forms.Button btnCancel;
 	private System.Windows.Forms.Label lblInstruct;
@@ -40,7 +40,7 @@ public sealed partial class PrintSetupForm : System.Windows.Forms.Form
 	private System.Windows.Forms.Label lblPortage1;
 	private System.Windows.Forms.Label lblPrinter1;
 	private System.Windows.Forms.Label lblPCL5e;
-	private System.Windows.Forms.Button md_Print;
+	private System.Windows.Forms.Button btnPrint;
 	private System.Windows.Forms.RadioButton rdoPDF;
 	#region Win32 API の利用
 	/// <summary>
