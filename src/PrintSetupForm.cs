@@ -8,7 +8,7 @@ public sealed partial class PrintSetupForm : System.Windows.Forms.Form
 {
 	private PrinterSettings m_PrinterSettings = new PrinterSettings();
 	private int iPaperWidth, iPaperHeight;
-	private PrinterOptions clsMT = new PrinterOptions();
+	private PrinterOptions m_PrinterOptions = new PrinterOptions();
 
 	private System.ComponentModel.IContainer components;
 	private System.Windows.Forms.Label lblPrinter;
