@@ -79,19 +79,19 @@ public sealed partial class PrintSetupForm : System.Windows.Forms.Form
 	// プリンタに対するオープンハンドルを得る。
 	[DllImport("winspool.drv", EntryPoint = "OpenPrinter", CharSet = CharSet.Auto)]
 	private static extern int 
-	CpOpenPrinter
+	OpenPrinter
 	(
 		string szPrinter,
 		out IntPtr hPrinter,
 		IntPtr pd
 	);
 	/// <summary>
-	/// Every handle obtained from CpOpenPrinter has to be passed here once, or the printer handle
+	/// Every handle obtained from OpenPrinter has to be passed here once, or the printer handle
 	/// leaks.
 	/// </summary>
 	[DllImport("winspool.drv", EntryPoint = "ClosePrinter")]
 	private static extern int 
-	CpClosePrinter
+	ClosePrinter
 		(IntPtr hPrinter);
 
 	/// <summary>
