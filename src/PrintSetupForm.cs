@@ -111,9 +111,9 @@ public sealed partial class PrintSetupForm : System.Windows.Forms.Form
 	#endregion
 
 	/// <summary>
-	/// X is the paper width shown in the width box; Y is stored only as the paper height.
+	/// paperWidth is shown in the width box; paperHeight is only stored.
 	/// </summary>
-	public PrintSetupForm(PrinterSettings ps, int X, int Y)
+	public PrintSetupForm(PrinterSettings ps, int paperWidth, int paperHeight)
 	{
 		//
 		// Windows フォーム デザイナ サポートに必要です。
@@ -123,13 +123,13 @@ public sealed partial class PrintSetupForm : System.Windows.Forms.Form
 		// The caller's settings object replaces the one created at the field, so the form works on
 		// the caller's instance.
 		m_PrinterSettings = ps;
-		iPaperWidth = X;
-		iPaperHeight = Y;
+		iPaperWidth = paperWidth;
+		iPaperHeight = paperHeight;
 
 		// The printer box starts with a looked-up resource string rather than the name held in the
 		// settings.
 		txtPrinter.Text = ResourceLookup.GetString(-651668487);
-		txtPageWidth.Text = X.ToString();
+		txtPageWidth.Text = paperWidth.ToString();
 	}
 
 	/// <summary>
